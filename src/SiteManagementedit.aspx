@@ -62,7 +62,7 @@ SiteManagement_edit.ValidateRequired = true; // uses JavaScript validation
 <p class="aspnetmaker"><a href="<%= SiteManagement.ReturnUrl %>"><%= Language.Phrase("GoBack") %></a></p>
 <% SiteManagement_edit.ShowPageHeader() %>
 <% SiteManagement_edit.ShowMessage() %>
-<form action="<%= ew_CurrentPage %>" method="post" enctype="multipart/form-data" name="SiteManagement_edit" id="SiteManagement_edit" onsubmit="return SiteManagement_edit.ValidateForm(this);">
+<form action="<%= ew_CurrentPage %>" method="post" enctype="multipart/form-data" name="fSiteManagementedit" id="fSiteManagementedit" onsubmit="return SiteManagement_edit.ValidateForm(this);">
 <br />
 <input type="hidden" name="cmd" value="update">
 <table class="ewTable" cellspacing="0" width="100%">

@@ -34,5 +34,23 @@ check "list shows the added type" grep -q '<td>بريد</td>' <<<"$list"
 check "checked item stored with its sort and Show 1" test "$(sql "SELECT Sort, \`Show\` FROM ClientContactType WHERE TypeName = 'بريد'")" = $'2\t1'
 check "unchecked item stored with NULL sort and Show 0" test "$(sql "SELECT Sort, \`Show\` FROM ClientContactType WHERE TypeName = 'Phone'")" = $'NULL\t0'
 
+# Job: edit a site-management record, photo upload included
+check "edit page shows the row's values" grep -q 'id="x_TitleEN" size="85" value="Home"' <(curl -s "$site/SiteManagementedit.aspx?ID=1")
+form=(-F cmd=update -F x_ID=1)
+for f in DescriptionAR DescriptionEN CaptionAR CaptionEN URLTitleAR URLTitleEN BrowserTitleAR BrowserTitleEN MetaKeywordAR MetaKeywordEN MetaDescriptionAR MetaDescriptionEN; do
+	form+=(-F "x_$f=$f")
+done
+form+=(-F x_TitleAR=الصفحة -F x_TitleEN=Start -F x_SortAR=7 -F x_SortEN=1 -F x_ViewsAR=0 -F x_ViewsEN=0)
+printf 'GIF89a\1\0\1\0\0\0\0;' > /tmp/site-test.gif
+rm -f src/uploads/site-test.gif
+saved=$(curl -s $site/SiteManagementedit.aspx "${form[@]}" -F a_Photo=3 -F x_Photo=@/tmp/site-test.gif)
+check "saved row shown with its message" grep -q 'ewMessage.*id="x_TitleAR" size="85" value="الصفحة"' <(tr -d '\n' <<<"$saved")
+check "row updated with the photo, views kept" test "$(sql "SELECT TitleAR, TitleEN, SortAR, Photo, ViewsAR FROM SiteManagement WHERE ID = 1")" = $'الصفحة\tStart\t7\tsite-test.gif\t120'
+check "photo saved under uploads" cmp /tmp/site-test.gif src/uploads/site-test.gif
+curl -s -o /dev/null $site/SiteManagementedit.aspx "${form[@]}" -F a_Photo=1 -F x_Photo=@/tmp/site-test.gif\;filename=other.gif
+check "Keep leaves the photo" test "$(sql "SELECT Photo FROM SiteManagement WHERE ID = 1")" = site-test.gif
+check "an ID of no row goes back to the list" grep -q '^Location: /SiteManagementlist.aspx' <(curl -si "$site/SiteManagementedit.aspx?ID=999" | tr -d '\r')
+check "list links each row to its edit page" test "$(curl -s $site/SiteManagementlist.aspx | grep -c 'href="SiteManagementedit.aspx?ID=[123]"')" = 3
+
 echo "$passed passed, $failed failed"
 [ $failed -eq 0 ]
