@@ -21,9 +21,10 @@ Partial Class SiteManagementedit
 			Next
 			Dim file As HttpPostedFile = Request.Files("x_Photo")
 			If Request.Form("a_Photo") = "3" AndAlso file IsNot Nothing AndAlso file.FileName <> "" Then ' 3: replace
+				Dim folder As String = Server.MapPath("uploads")
 				values("Photo") = Path.GetFileName(file.FileName)
-				Directory.CreateDirectory(Server.MapPath("uploads"))
-				file.SaveAs(Path.Combine(Server.MapPath("uploads"), values("Photo")))
+				Directory.CreateDirectory(folder)
+				file.SaveAs(Path.Combine(folder, values("Photo")))
 			End If
 			SiteManagement.Update(key, values)
 			SiteManagement_edit.Message = Language.Phrase("UpdateSuccess")
